@@ -11,12 +11,13 @@ namespace EasyFWM.Tests
         {
             var settings = Settings.Default;
             var found = settings.MainFormSize;
+            var wanted = new Size(found.Width + 321, found.Height + 123);
             try
             {
-                settings.MainFormSize = new Size(found.Width + 321, found.Height + 123);
+                settings.MainFormSize = wanted;
                 settings.Save();
                 settings.Reload();
-                Assert.Equal(new Size(found.Width + 321, found.Height + 123), settings.MainFormSize);
+                Assert.Equal(wanted, settings.MainFormSize);
             }
             finally
             {
