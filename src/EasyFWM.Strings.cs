@@ -1,6 +1,4 @@
 namespace EasyFWM {
-	using EasyFWM.Strings;
-
 	/// <summary>
 	/// Status codes reported by the device during an upgrade. Values are wire codes, so none may be
 	/// renumbered; the trailing comments give each implicit value.
